@@ -28,10 +28,11 @@ namespace Updater.Presenters
             get { return _selectedIndex; }
             set
             {
-                // Only this setter raises a change; SelectedMacroDescription is computed from the
-                // index on each read.
+                // SelectedMacroDescription is computed from the index on each read, so this setter
+                // raises its change too.
                 _selectedIndex = value;
                 OnPropertyChanged("SelectedIndex");
+                OnPropertyChanged("SelectedMacroDescription");
             }
         }
 
