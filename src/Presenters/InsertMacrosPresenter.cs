@@ -85,7 +85,7 @@ namespace Updater.Presenters
                                               };
             yield return new MacroDescription {
                                                   Name = "CommandArguments",
-                                                  Description = "Файл для сравнения (например, версии)"
+                                                  Description = "Аргументы команды"
                                               };
             yield return new MacroDescription {
                                                   Name = "SourceFileName",
