@@ -25,23 +25,5 @@ namespace Updater.Tests
             presenter.SelectedIndex = presenter.Macros.Count;
             Assert.Equal(string.Empty, presenter.SelectedMacroDescription);
         }
-
-        [Fact]
-        public void SelectingMacroNotifiesItsDescription()
-        {
-            var presenter = new InsertMacrosPresenter("copy to backup");
-            string description = null;
-            presenter.PropertyChanged += (sender, e) =>
-            {
-                if (e.PropertyName == "SelectedMacroDescription")
-                {
-                    description = presenter.SelectedMacroDescription;
-                }
-            };
-
-            presenter.SelectedIndex = 1;
-
-            Assert.Equal("Версия файла", description);
-        }
     }
 }

@@ -43,7 +43,7 @@ namespace Updater.Views
             {
                 _lineTextBox.Text = _presenter.Line;
             }
-            else if (e.PropertyName == "SelectedIndex")
+            else if (e.PropertyName == "SelectedMacroDescription")
             {
                 _descriptionLabel.Text = _presenter.SelectedMacroDescription;
             }
